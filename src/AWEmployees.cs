@@ -19,10 +19,10 @@ namespace AWTestWinForm
             // This sets a Report path for the ReportViewer control
             string RPT = "Report2.rdlc";
             string RPTPath = Application.StartupPath;
-            // Case-sensitive removal of "bin\Debug" turns C:\Proj\bin\Debug into C:\Proj\, so the
+            // Case-sensitive removal of "bin\Debug" (bin/Debug under Mono) turns C:\Proj\bin\Debug into C:\Proj\, so the
             // report is read from the project folder.
-            RPTPath = Strings.Replace(RPTPath, @"bin\Debug", "", 1, -1, Constants.vbBinaryCompare);
-            // This relies on the trailing backslash left by that removal, because StartupPath
+            RPTPath = Strings.Replace(RPTPath, System.IO.Path.Combine("bin", "Debug"), "", 1, -1, Constants.vbBinaryCompare);
+            // This relies on the trailing separator left by that removal, because StartupPath
             // itself has none.
             RPT = RPTPath + RPT;
 
