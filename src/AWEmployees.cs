@@ -22,9 +22,8 @@ namespace AWTestWinForm
             // Case-sensitive removal of "bin\Debug" (bin/Debug under Mono) turns C:\Proj\bin\Debug into C:\Proj\, so the
             // report is read from the project folder.
             RPTPath = Strings.Replace(RPTPath, System.IO.Path.Combine("bin", "Debug"), "", 1, -1, Constants.vbBinaryCompare);
-            // This relies on the trailing separator left by that removal, because StartupPath
-            // itself has none.
-            RPT = RPTPath + RPT;
+            // Path.Combine adds the separator that StartupPath lacks when nothing was removed.
+            RPT = System.IO.Path.Combine(RPTPath, RPT);
 
             ReportViewer1.LocalReport.ReportPath = RPT;
             ReportViewer1.RefreshReport();
